@@ -539,6 +539,27 @@ namespace Cysaro.Dallatro {
 			// aapt resource value: 0x7f070012
 			public const int sortie_rando = 2131165202;
 			
+			// aapt resource value: 0x7f070017
+			public const int bikeColor = 2131165207;
+			
+			// aapt resource value: 0x7f070018
+			public const int multisportColor = 2131165208;
+			
+			// aapt resource value: 0x7f070019
+			public const int practiceColor = 2131165209;
+			
+			// aapt resource value: 0x7f07001a
+			public const int raceColor = 2131165210;
+			
+			// aapt resource value: 0x7f07001b
+			public const int rideColor = 2131165211;
+			
+			// aapt resource value: 0x7f07001c
+			public const int soloTtColor = 2131165212;
+			
+			// aapt resource value: 0x7f07001d
+			public const int walkRunColor = 2131165213;
+			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1045,6 +1066,9 @@ namespace Cysaro.Dallatro {
 			// aapt resource value: 0x7f020088
 			public const int user_location = 2130837640;
 			
+			// aapt resource value: 0x7f020089
+			public const int track_marker = 2130837641;
+			
 			static Drawable() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1056,337 +1080,337 @@ namespace Cysaro.Dallatro {
 		public class Id {
 			
 			// aapt resource value: 0x7f050047
-			public const int AfficheFullScreen_ProgressBar = 2131034183;
+			public const int afficheFullScreen_ProgressBar = 2131034183;
 			
 			// aapt resource value: 0x7f0500ad
-			public const int Affiches_GridView = 2131034285;
+			public const int affiches_GridView = 2131034285;
 			
 			// aapt resource value: 0x7f0500ac
-			public const int Affiches_ScrollView = 2131034284;
+			public const int affiches_ScrollView = 2131034284;
 			
 			// aapt resource value: 0x7f0500ab
-			public const int Affiches_Titre = 2131034283;
+			public const int affiches_Titre = 2131034283;
 			
 			// aapt resource value: 0x7f050096
-			public const int Circuits_List = 2131034262;
+			public const int circuits_List = 2131034262;
 			
 			// aapt resource value: 0x7f050095
-			public const int Circuits_Titre = 2131034261;
+			public const int circuits_Titre = 2131034261;
 			
 			// aapt resource value: 0x7f050045
-			public const int Contact_Email = 2131034181;
+			public const int textView3 = 2131034181;
 			
 			// aapt resource value: 0x7f050052
-			public const int Contact_Nom = 2131034194;
+			public const int contact_Nom = 2131034194;
 			
 			// aapt resource value: 0x7f050099
-			public const int Contacts_List = 2131034265;
+			public const int contacts_List = 2131034265;
 			
 			// aapt resource value: 0x7f050098
-			public const int Contacts_Titre = 2131034264;
+			public const int contacts_Titre = 2131034264;
 			
 			// aapt resource value: 0x7f05007c
-			public const int Date = 2131034236;
+			public const int date = 2131034236;
 			
 			// aapt resource value: 0x7f050049
-			public const int Deniv_Titre = 2131034185;
+			public const int deniv_Titre = 2131034185;
 			
 			// aapt resource value: 0x7f05004b
-			public const int Deniv_Unite = 2131034187;
+			public const int deniv_Value_Unite = 2131034187;
 			
 			// aapt resource value: 0x7f05004a
-			public const int Deniv_Value = 2131034186;
+			public const int deniv_Value = 2131034186;
 			
 			// aapt resource value: 0x7f05008f
-			public const int Description_Titre = 2131034255;
+			public const int description_Titre = 2131034255;
 			
 			// aapt resource value: 0x7f050090
-			public const int Description_Value = 2131034256;
+			public const int description_Value = 2131034256;
 			
 			// aapt resource value: 0x7f050048
-			public const int Distance = 2131034184;
+			public const int distance_Value = 2131034184;
 			
 			// aapt resource value: 0x7f0500aa
-			public const int Divider_Affiches = 2131034282;
+			public const int divider_Affiches = 2131034282;
 			
 			// aapt resource value: 0x7f050094
-			public const int Divider_Circuits = 2131034260;
+			public const int divider_Circuits = 2131034260;
 			
 			// aapt resource value: 0x7f050097
-			public const int Divider_Contacts = 2131034263;
+			public const int divider_Contacts = 2131034263;
 			
 			// aapt resource value: 0x7f05008e
-			public const int Divider_Description = 2131034254;
+			public const int divider_Description = 2131034254;
 			
 			// aapt resource value: 0x7f05009a
-			public const int Divider_Inscriptions = 2131034266;
+			public const int divider_Inscriptions = 2131034266;
 			
 			// aapt resource value: 0x7f050087
-			public const int Divider_Organisateur = 2131034247;
+			public const int divider_Organisateur = 2131034247;
 			
 			// aapt resource value: 0x7f050083
-			public const int Divider_SiteWeb = 2131034243;
+			public const int divider_SiteWeb = 2131034243;
 			
 			// aapt resource value: 0x7f050091
-			public const int Divider_Tarifs = 2131034257;
+			public const int divider_Tarifs = 2131034257;
 			
 			// aapt resource value: 0x7f05007f
-			public const int EditionLabel = 2131034239;
+			public const int editionLabel = 2131034239;
 			
 			// aapt resource value: 0x7f05007d
-			public const int EditionNum = 2131034237;
+			public const int editionNum = 2131034237;
 			
 			// aapt resource value: 0x7f05007e
-			public const int EditionPrefixe = 2131034238;
+			public const int editionPrefixe = 2131034238;
 			
 			// aapt resource value: 0x7f050068
-			public const int From_Titre = 2131034216;
+			public const int search_DateFromTitle = 2131034216;
 			
 			// aapt resource value: 0x7f050069
-			public const int From_Value = 2131034217;
+			public const int search_DateFromText = 2131034217;
 			
 			// aapt resource value: 0x7f050059
-			public const int Home_AdView = 2131034201;
+			public const int home_AdView = 2131034201;
 			
 			// aapt resource value: 0x7f050058
-			public const int Home_MiniMapListFragment = 2131034200;
+			public const int home_MiniMapListFragment = 2131034200;
 			
 			// aapt resource value: 0x7f050057
-			public const int Home_Root = 2131034199;
+			public const int home_Root = 2131034199;
 			
 			// aapt resource value: 0x7f050046
-			public const int ImageView = 2131034182;
+			public const int affiche_ImageView = 2131034182;
 			
 			// aapt resource value: 0x7f05004c
-			public const int Infos_Titre = 2131034188;
+			public const int infos_Titre = 2131034188;
 			
 			// aapt resource value: 0x7f05004d
-			public const int Infos_Value = 2131034189;
+			public const int infos_Value = 2131034189;
 			
 			// aapt resource value: 0x7f0500a8
-			public const int InscriptionCourrier_Adresse_Titre = 2131034280;
+			public const int inscriptionCourrier_Adresse_Titre = 2131034280;
 			
 			// aapt resource value: 0x7f0500a9
-			public const int InscriptionCourrier_Adresse_Value = 2131034281;
+			public const int inscriptionCourrier_Adresse_Value = 2131034281;
 			
 			// aapt resource value: 0x7f0500a2
-			public const int InscriptionCourrier_DateLimite_Titre = 2131034274;
+			public const int inscriptionCourrier_DateLimite_Titre = 2131034274;
 			
 			// aapt resource value: 0x7f0500a3
-			public const int InscriptionCourrier_DateLimite_Value = 2131034275;
+			public const int inscriptionCourrier_DateLimite_Value = 2131034275;
 			
 			// aapt resource value: 0x7f0500a4
-			public const int InscriptionCourrier_Image = 2131034276;
+			public const int inscriptionCourrier_Image = 2131034276;
 			
 			// aapt resource value: 0x7f0500a5
-			public const int InscriptionCourrier_Link = 2131034277;
+			public const int inscriptionCourrier_Link = 2131034277;
 			
 			// aapt resource value: 0x7f0500a6
-			public const int InscriptionCourrier_Ordre_Titre = 2131034278;
+			public const int inscriptionCourrier_Ordre_Titre = 2131034278;
 			
 			// aapt resource value: 0x7f0500a7
-			public const int InscriptionCourrier_Ordre_Value = 2131034279;
+			public const int inscriptionCourrier_Ordre_Value = 2131034279;
 			
 			// aapt resource value: 0x7f0500a1
-			public const int InscriptionCourrier_Titre = 2131034273;
+			public const int inscriptionCourrier_Titre = 2131034273;
 			
 			// aapt resource value: 0x7f05009d
-			public const int InscriptionInternet_DateLimite_Titre = 2131034269;
+			public const int inscriptionInternet_DateLimite_Titre = 2131034269;
 			
 			// aapt resource value: 0x7f05009e
-			public const int InscriptionInternet_DateLimite_Value = 2131034270;
+			public const int inscriptionInternet_DateLimite_Value = 2131034270;
 			
 			// aapt resource value: 0x7f05009f
-			public const int InscriptionInternet_Image = 2131034271;
+			public const int inscriptionInternet_Image = 2131034271;
 			
 			// aapt resource value: 0x7f0500a0
-			public const int InscriptionInternet_Link = 2131034272;
+			public const int inscriptionInternet_Link = 2131034272;
 			
 			// aapt resource value: 0x7f05009c
-			public const int InscriptionInternet_Titre = 2131034268;
+			public const int inscriptionInternet_Titre = 2131034268;
 			
 			// aapt resource value: 0x7f05009b
-			public const int Inscriptions = 2131034267;
+			public const int inscriptions = 2131034267;
 			
 			// aapt resource value: 0x7f050064
-			public const int Localisation_Titre = 2131034212;
+			public const int search_LocalisationTitle = 2131034212;
 			
 			// aapt resource value: 0x7f050065
-			public const int Localisation_Value = 2131034213;
+			public const int search_LocalisationText = 2131034213;
 			
 			// aapt resource value: 0x7f050082
-			public const int Map = 2131034242;
+			public const int map = 2131034242;
 			
 			// aapt resource value: 0x7f05005c
-			public const int MapDetails_AdView = 2131034204;
+			public const int mapDetails_AdView = 2131034204;
 			
 			// aapt resource value: 0x7f05005b
-			public const int MapDetails_MapFragment = 2131034203;
+			public const int mapDetails_MapFragment = 2131034203;
 			
 			// aapt resource value: 0x7f05005a
-			public const int MapDetails_Root = 2131034202;
+			public const int mapDetails_Root = 2131034202;
 			
 			// aapt resource value: 0x7f05005d
-			public const int MapFragment_MapFragment = 2131034205;
+			public const int mapFragment_MapFragment = 2131034205;
 			
 			// aapt resource value: 0x7f05005e
-			public const int MapFragment_ProgressBar = 2131034206;
+			public const int mapFragment_ProgressBar = 2131034206;
 			
 			// aapt resource value: 0x7f050066
-			public const int MapLocation = 2131034214;
+			public const int search_LocalisationMapImageButton = 2131034214;
 			
 			// aapt resource value: 0x7f05005f
-			public const int MapMarker_FirstLine = 2131034207;
+			public const int mapMarker_FirstLine = 2131034207;
 			
 			// aapt resource value: 0x7f050060
-			public const int MapMarker_SecondLine = 2131034208;
+			public const int mapMarker_SecondLine = 2131034208;
 			
 			// aapt resource value: 0x7f0500b0
-			public const int Menu_Home_About = 2131034288;
+			public const int menu_about = 2131034288;
 			
 			// aapt resource value: 0x7f0500af
-			public const int Menu_Home_Search = 2131034287;
+			public const int menu_search = 2131034287;
 			
 			// aapt resource value: 0x7f0500b1
-			public const int Menu_Map_Search = 2131034289;
+			public const int map_details_activity_menu_search = 2131034289;
 			
 			// aapt resource value: 0x7f050081
-			public const int Meteo = 2131034241;
+			public const int meteo = 2131034241;
 			
 			// aapt resource value: 0x7f050062
-			public const int MiniMapListFragment_ListView = 2131034210;
+			public const int miniMapList_ListView = 2131034210;
 			
 			// aapt resource value: 0x7f050061
-			public const int MiniMapListFragment_MapFragment = 2131034209;
+			public const int miniMapList_MapFragment = 2131034209;
 			
 			// aapt resource value: 0x7f050063
-			public const int MiniMapListFragment_ProgressBar = 2131034211;
+			public const int miniMapList_ProgressBar = 2131034211;
 			
 			// aapt resource value: 0x7f050088
-			public const int Organisateur = 2131034248;
+			public const int organisateur = 2131034248;
 			
 			// aapt resource value: 0x7f05008a
-			public const int Organisateur_Email_Image = 2131034250;
+			public const int organisateur_Email_Image = 2131034250;
 			
 			// aapt resource value: 0x7f05008b
-			public const int Organisateur_Email_Value = 2131034251;
+			public const int organisateur_Email_Value = 2131034251;
 			
 			// aapt resource value: 0x7f05008c
-			public const int Organisateur_Site_Image = 2131034252;
+			public const int organisateur_Site_Image = 2131034252;
 			
 			// aapt resource value: 0x7f05008d
-			public const int Organisateur_Site_Value = 2131034253;
+			public const int organisateur_Site_Value = 2131034253;
 			
 			// aapt resource value: 0x7f050089
-			public const int Organisateur_Value = 2131034249;
+			public const int organisateur_Value = 2131034249;
 			
 			// aapt resource value: 0x7f050044
-			public const int Rate = 2131034180;
+			public const int rateButton = 2131034180;
 			
 			// aapt resource value: 0x7f05006c
-			public const int SearchButton = 2131034220;
+			public const int search_btOK = 2131034220;
 			
 			// aapt resource value: 0x7f05006f
-			public const int SearchLocation_ProgressBar = 2131034223;
+			public const int searchLocation_ProgressBar = 2131034223;
 			
 			// aapt resource value: 0x7f050084
-			public const int SiteWeb_Image = 2131034244;
+			public const int siteWeb_Image = 2131034244;
 			
 			// aapt resource value: 0x7f050086
-			public const int SiteWeb_Lien = 2131034246;
+			public const int siteWeb_Lien = 2131034246;
 			
 			// aapt resource value: 0x7f050085
-			public const int SiteWeb_Titre = 2131034245;
+			public const int siteWeb_Titre = 2131034245;
 			
 			// aapt resource value: 0x7f05007b
-			public const int SortieDetails_ContentRoot = 2131034235;
+			public const int sortieDetails_ContentRoot = 2131034235;
 			
 			// aapt resource value: 0x7f05007a
-			public const int SortieDetails_FragmentContainer = 2131034234;
+			public const int sortieDetails_FragmentContainer = 2131034234;
 			
 			// aapt resource value: 0x7f0500ae
-			public const int SortieDetails_ProgressBar = 2131034286;
+			public const int sortieDetails_ProgressBar = 2131034286;
 			
 			// aapt resource value: 0x7f050079
-			public const int Sortie_Commune = 2131034233;
+			public const int sortie_Commune = 2131034233;
 			
 			// aapt resource value: 0x7f050070
-			public const int Sortie_Date = 2131034224;
+			public const int sortie_Date = 2131034224;
 			
 			// aapt resource value: 0x7f050072
-			public const int Sortie_Date_Jour = 2131034226;
+			public const int sortie_Date_Jour = 2131034226;
 			
 			// aapt resource value: 0x7f050071
-			public const int Sortie_Date_JourSemaine = 2131034225;
+			public const int sortie_Date_JourSemaine = 2131034225;
 			
 			// aapt resource value: 0x7f050073
-			public const int Sortie_Date_Mois = 2131034227;
+			public const int sortie_Date_Mois = 2131034227;
 			
 			// aapt resource value: 0x7f050078
-			public const int Sortie_Distance = 2131034232;
+			public const int sortie_Distance = 2131034232;
 			
 			// aapt resource value: 0x7f050077
-			public const int Sortie_EditionLabel = 2131034231;
+			public const int sortie_EditionLabel = 2131034231;
 			
 			// aapt resource value: 0x7f050075
-			public const int Sortie_EditionNum = 2131034229;
+			public const int sortie_EditionNum = 2131034229;
 			
 			// aapt resource value: 0x7f050076
-			public const int Sortie_EditionPrefixe = 2131034230;
+			public const int sortie_EditionPrefixe = 2131034230;
 			
 			// aapt resource value: 0x7f050074
-			public const int Sortie_Nom = 2131034228;
+			public const int sortie_Nom = 2131034228;
 			
 			// aapt resource value: 0x7f05004e
-			public const int TarifLicencies_Titre = 2131034190;
+			public const int tarifLicencies_Titre = 2131034190;
 			
 			// aapt resource value: 0x7f05004f
-			public const int TarifLicencies_Value = 2131034191;
+			public const int tarifLicencies_Value = 2131034191;
 			
 			// aapt resource value: 0x7f050050
-			public const int TarifNonLicencies_Titre = 2131034192;
+			public const int tarifNonLicencies_Titre = 2131034192;
 			
 			// aapt resource value: 0x7f050051
-			public const int TarifNonLicencies_Value = 2131034193;
+			public const int tarifNonLicencies_Value = 2131034193;
 			
 			// aapt resource value: 0x7f050092
-			public const int Tarifs_Titre = 2131034258;
+			public const int tarifs_Titre = 2131034258;
 			
 			// aapt resource value: 0x7f050093
-			public const int Tarifs_Value = 2131034259;
+			public const int tarifs_Value = 2131034259;
 			
 			// aapt resource value: 0x7f050053
-			public const int Tel1_Image = 2131034195;
+			public const int contact_Image1 = 2131034195;
 			
 			// aapt resource value: 0x7f050054
-			public const int Tel1_Num = 2131034196;
+			public const int contact_Telephone1 = 2131034196;
 			
 			// aapt resource value: 0x7f050055
-			public const int Tel2_Image = 2131034197;
+			public const int contact_Image2 = 2131034197;
 			
 			// aapt resource value: 0x7f050056
-			public const int Tel2_Num = 2131034198;
+			public const int contact_Telephone2 = 2131034198;
 			
 			// aapt resource value: 0x7f050040
-			public const int Titre = 2131034176;
+			public const int titre = 2131034176;
 			
 			// aapt resource value: 0x7f05006a
-			public const int To_Titre = 2131034218;
+			public const int search_DateToTitle = 2131034218;
 			
 			// aapt resource value: 0x7f05006b
-			public const int To_Value = 2131034219;
+			public const int search_DateToText = 2131034219;
 			
 			// aapt resource value: 0x7f050080
-			public const int Type = 2131034240;
+			public const int type = 2131034240;
 			
 			// aapt resource value: 0x7f050067
-			public const int UserLocation = 2131034215;
+			public const int search_LocalisationGPSImageButton = 2131034215;
 			
 			// aapt resource value: 0x7f050041
-			public const int Version = 2131034177;
+			public const int textView1 = 2131034177;
 			
 			// aapt resource value: 0x7f050043
-			public const int WebsiteUrl = 2131034179;
+			public const int textView4 = 2131034179;
 			
 			// aapt resource value: 0x7f05001f
 			public const int action_bar = 2131034143;
@@ -1479,13 +1503,13 @@ namespace Cysaro.Dallatro {
 			public const int image = 2131034154;
 			
 			// aapt resource value: 0x7f05003f
-			public const int imageView = 2131034175;
+			public const int mainimage = 2131034175;
 			
 			// aapt resource value: 0x7f050001
 			public const int listMode = 2131034113;
 			
 			// aapt resource value: 0x7f05006e
-			public const int listView = 2131034222;
+			public const int searchLocation_ListView = 2131034222;
 			
 			// aapt resource value: 0x7f05002c
 			public const int list_item = 2131034156;
@@ -1515,7 +1539,7 @@ namespace Cysaro.Dallatro {
 			public const int satellite = 2131034138;
 			
 			// aapt resource value: 0x7f05006d
-			public const int searchView = 2131034221;
+			public const int searchLocation_SearchView = 2131034221;
 			
 			// aapt resource value: 0x7f050035
 			public const int search_badge = 2131034165;
@@ -1588,6 +1612,9 @@ namespace Cysaro.Dallatro {
 			
 			// aapt resource value: 0x7f05000c
 			public const int withText = 2131034124;
+			
+			// aapt resource value: 0x7f0500b2
+			public const int textView0 = 2131034290;
 			
 			static Id() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
@@ -1688,13 +1715,13 @@ namespace Cysaro.Dallatro {
 			public const int abc_simple_decor = 2130903063;
 			
 			// aapt resource value: 0x7f030018
-			public const int About = 2130903064;
+			public const int AboutView = 2130903064;
 			
 			// aapt resource value: 0x7f030019
 			public const int Affiche = 2130903065;
 			
 			// aapt resource value: 0x7f03001a
-			public const int AfficheFullScreen = 2130903066;
+			public const int AfficheFullScreenView = 2130903066;
 			
 			// aapt resource value: 0x7f03001b
 			public const int Circuit = 2130903067;
@@ -1703,13 +1730,13 @@ namespace Cysaro.Dallatro {
 			public const int Contact = 2130903068;
 			
 			// aapt resource value: 0x7f03001d
-			public const int Home = 2130903069;
+			public const int HomeView = 2130903069;
 			
 			// aapt resource value: 0x7f03001e
-			public const int MapDetails = 2130903070;
+			public const int map_details_activity = 2130903070;
 			
 			// aapt resource value: 0x7f03001f
-			public const int MapFragment = 2130903071;
+			public const int fragment_map = 2130903071;
 			
 			// aapt resource value: 0x7f030020
 			public const int MapMarker = 2130903072;
@@ -1718,7 +1745,7 @@ namespace Cysaro.Dallatro {
 			public const int MapMarkerMyLocation = 2130903073;
 			
 			// aapt resource value: 0x7f030022
-			public const int MiniMapListFragment = 2130903074;
+			public const int fragment_list_map = 2130903074;
 			
 			// aapt resource value: 0x7f030023
 			public const int Search = 2130903075;
@@ -1749,10 +1776,10 @@ namespace Cysaro.Dallatro {
 		public class Menu {
 			
 			// aapt resource value: 0x7f0c0000
-			public const int home_activity_actions = 2131492864;
+			public const int Home = 2131492864;
 			
 			// aapt resource value: 0x7f0c0001
-			public const int mapdetails_activity_actions = 2131492865;
+			public const int map_details_activity_menu = 2131492865;
 			
 			// aapt resource value: 0x7f0c0002
 			public const int sortiedetails_activity_actions = 2131492866;
