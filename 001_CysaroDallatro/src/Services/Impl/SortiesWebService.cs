@@ -12,7 +12,7 @@ namespace Cysaro.Dallatro.Services.Impl
 {
 	public class SortiesWebService: ISortiesWebService
 	{
-		public const string SortiesBaseUrl = "http://sorties-api.example/api/SortiesDb/"; 
+		public static string SortiesBaseUrl { get { return Environment.GetEnvironmentVariable("DALLATRO_SORTIES_URL") ?? "http://sorties-api.example/api/SortiesDb/"; } }
 
 		public async Task<Sortie> GetDetailsAsync(string uid, string uniq)
 		{
