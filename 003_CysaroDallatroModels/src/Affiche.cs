@@ -1,0 +1,7 @@
+namespace Cysaro.Dallatro.Models
+{
+    public class Affiche
+    {
+        public string Url { get; set; }
+    }
+}
