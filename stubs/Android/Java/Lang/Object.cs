@@ -8,14 +8,43 @@ namespace Java.Lang
 	{
 		public Object()
 		{
+			Handle = JNIEnv.RegisterPeer(this, IntPtr.Zero);
 		}
 
 		public Object(IntPtr handle, JniHandleOwnership transfer)
 		{
-			Handle = handle;
+			if (handle != IntPtr.Zero)
+				SetHandle(handle, transfer);
 		}
 
 		public IntPtr Handle { get; protected set; }
+
+		protected virtual IntPtr ThresholdClass
+		{
+			get { return IntPtr.Zero; }
+		}
+
+		protected virtual Type ThresholdType
+		{
+			get { return typeof(Object); }
+		}
+
+		protected void SetHandle(IntPtr value, JniHandleOwnership transfer)
+		{
+			Handle = JNIEnv.RegisterPeer(this, value);
+		}
+
+		public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer)
+			where T : class, IJavaObject
+		{
+			return (T)JNIEnv.GetObject(handle, transfer, typeof(T));
+		}
+
+		public static T GetObject<T>(IntPtr jnienv, IntPtr handle, JniHandleOwnership transfer)
+			where T : class, IJavaObject
+		{
+			return GetObject<T>(handle, transfer);
+		}
 
 		public void Dispose()
 		{
