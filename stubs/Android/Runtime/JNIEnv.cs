@@ -497,6 +497,20 @@ namespace Android.Runtime
 			}
 		}
 
+		private static unsafe JValue[] Copy(IntPtr jmethod, JValue* parms)
+		{
+			var count = ParameterCodes(((MemberRef)TargetOf(jmethod)).Signature).Count;
+			var values = new JValue[count];
+			for (int i = 0; i < count; i++)
+				values[i] = parms[i];
+			return values;
+		}
+
+		public static unsafe void CallVoidMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { CallVoidMethod(jobject, jmethod, Copy(jmethod, parms)); }
+		public static unsafe IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, JValue* parms) { return CallObjectMethod(jobject, jmethod, Copy(jmethod, parms)); }
+		public static unsafe void CallNonvirtualVoidMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { CallNonvirtualVoidMethod(jobject, jclass, jmethod, Copy(jmethod, parms)); }
+		public static unsafe IntPtr CallNonvirtualObjectMethod(IntPtr jobject, IntPtr jclass, IntPtr jmethod, JValue* parms) { return CallNonvirtualObjectMethod(jobject, jclass, jmethod, Copy(jmethod, parms)); }
+
 		public static void CallVoidMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { Call(jobject, IntPtr.Zero, jmethod, parms); }
 		public static IntPtr CallObjectMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return ToLocalJniHandle(Call(jobject, IntPtr.Zero, jmethod, parms)); }
 		public static bool CallBooleanMethod(IntPtr jobject, IntPtr jmethod, params JValue[] parms) { return (bool)Call(jobject, IntPtr.Zero, jmethod, parms); }

@@ -1,0 +1,53 @@
+using System;
+using Android.Runtime;
+
+namespace Com.Webimageloader {
+
+	// Metadata.xml XPath interface reference: path="/api/package[@name='com.webimageloader']/interface[@name='ConnectionFactory']"
+	[Register ("com/webimageloader/ConnectionFactory", "", "Com.Webimageloader.IConnectionFactoryInvoker")]
+	public partial interface IConnectionFactory : IJavaObject {
+	}
+
+	[global::Android.Runtime.Register ("com/webimageloader/ConnectionFactory", DoNotGenerateAcw=true)]
+	internal class IConnectionFactoryInvoker : global::Java.Lang.Object, IConnectionFactory {
+		IntPtr class_ref;
+
+		public static IConnectionFactory GetObject (IntPtr handle, JniHandleOwnership transfer)
+		{
+			return global::Java.Lang.Object.GetObject<IConnectionFactory> (handle, transfer);
+		}
+
+		static IntPtr Validate (IntPtr handle)
+		{
+			if (!JNIEnv.IsInstanceOf (handle, java_class_ref))
+				throw new InvalidCastException (string.Format ("Unable to convert instance of type '{0}' to type '{1}'.",
+						JNIEnv.GetClassNameFromInstance (handle), "com.webimageloader.ConnectionFactory"));
+			return handle;
+		}
+
+		protected override void Dispose (bool disposing)
+		{
+			if (this.class_ref != IntPtr.Zero)
+				JNIEnv.DeleteGlobalRef (this.class_ref);
+			this.class_ref = IntPtr.Zero;
+			base.Dispose (disposing);
+		}
+
+		public IConnectionFactoryInvoker (IntPtr handle, JniHandleOwnership transfer) : base (Validate (handle), transfer)
+		{
+			IntPtr local_ref = JNIEnv.GetObjectClass (Handle);
+			this.class_ref = JNIEnv.NewGlobalRef (local_ref);
+			JNIEnv.DeleteLocalRef (local_ref);
+		}
+
+		protected override IntPtr ThresholdClass {
+			get { return this.class_ref; }
+		}
+
+		protected override global::System.Type ThresholdType {
+			get { return typeof (IConnectionFactoryInvoker); }
+		}
+
+		static IntPtr java_class_ref = JNIEnv.FindClass ("com/webimageloader/ConnectionFactory");
+	}
+}
