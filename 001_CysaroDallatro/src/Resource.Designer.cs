@@ -560,6 +560,9 @@ namespace Cysaro.Dallatro {
 			// aapt resource value: 0x7f07001d
 			public const int walkRunColor = 2131165213;
 			
+			// aapt resource value: 0x7f07001e
+			public const int dividerColor = 2131165214;
+			
 			static Color() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
@@ -1937,6 +1940,90 @@ namespace Cysaro.Dallatro {
 			
 			// aapt resource value: 0x7f0a0027
 			public const int location_client_powered_by_google = 2131361831;
+			
+			// aapt resource value: 0x7f0a0030
+			public const int MapMarkerMyLocation_Text = 2131361840;
+			
+			// aapt resource value: 0x7f0a0031
+			public const int About_Description = 2131361841;
+			
+			// aapt resource value: 0x7f0a0032
+			public const int About_WebsiteUrl = 2131361842;
+			
+			// aapt resource value: 0x7f0a0033
+			public const int About_Email = 2131361843;
+			
+			// aapt resource value: 0x7f0a0034
+			public const int About_Rate = 2131361844;
+			
+			// aapt resource value: 0x7f0a0035
+			public const int Search_Localisation = 2131361845;
+			
+			// aapt resource value: 0x7f0a0036
+			public const int Search_DateFrom = 2131361846;
+			
+			// aapt resource value: 0x7f0a0037
+			public const int Search_DateTo = 2131361847;
+			
+			// aapt resource value: 0x7f0a0038
+			public const int Search_OK = 2131361848;
+			
+			// aapt resource value: 0x7f0a0039
+			public const int SearchLocation_Hint = 2131361849;
+			
+			// aapt resource value: 0x7f0a003a
+			public const int Circuit_Deniv = 2131361850;
+			
+			// aapt resource value: 0x7f0a003b
+			public const int Circuit_DenivUnite = 2131361851;
+			
+			// aapt resource value: 0x7f0a003c
+			public const int Circuit_Infos = 2131361852;
+			
+			// aapt resource value: 0x7f0a003d
+			public const int Circuit_TarifLicencies = 2131361853;
+			
+			// aapt resource value: 0x7f0a003e
+			public const int Circuit_TarifNonLicencies = 2131361854;
+			
+			// aapt resource value: 0x7f0a003f
+			public const int SortieDetails_SiteWeb = 2131361855;
+			
+			// aapt resource value: 0x7f0a0040
+			public const int SortieDetails_Organisateur = 2131361856;
+			
+			// aapt resource value: 0x7f0a0041
+			public const int SortieDetails_Description = 2131361857;
+			
+			// aapt resource value: 0x7f0a0042
+			public const int SortieDetails_Tarifs = 2131361858;
+			
+			// aapt resource value: 0x7f0a0043
+			public const int SortieDetails_Circuits = 2131361859;
+			
+			// aapt resource value: 0x7f0a0044
+			public const int SortieDetails_Contacts = 2131361860;
+			
+			// aapt resource value: 0x7f0a0045
+			public const int SortieDetails_Inscriptions = 2131361861;
+			
+			// aapt resource value: 0x7f0a0046
+			public const int SortieDetails_InscriptionInternet = 2131361862;
+			
+			// aapt resource value: 0x7f0a0047
+			public const int SortieDetails_InscriptionCourrier = 2131361863;
+			
+			// aapt resource value: 0x7f0a0048
+			public const int SortieDetails_DateLimite = 2131361864;
+			
+			// aapt resource value: 0x7f0a0049
+			public const int SortieDetails_Ordre = 2131361865;
+			
+			// aapt resource value: 0x7f0a004a
+			public const int SortieDetails_Adresse = 2131361866;
+			
+			// aapt resource value: 0x7f0a004b
+			public const int SortieDetails_Affiches = 2131361867;
 			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
