@@ -1,0 +1,46 @@
+// Stand-in for Android's Application: not the real platform. The device makes it before the first activity.
+using System;
+using Android.Content;
+using Android.Runtime;
+
+namespace Android.App
+{
+	public class Application : Context
+	{
+		public Application()
+		{
+		}
+
+		public Application(IntPtr javaReference, JniHandleOwnership transfer)
+			: base()
+		{
+		}
+
+		public override Context ApplicationContext
+		{
+			get { return this; }
+		}
+
+		public virtual void OnCreate()
+		{
+		}
+	}
+
+	public class ActivityManager : Java.Lang.Object
+	{
+		public int MemoryClass
+		{
+			get { return 64; }
+		}
+	}
+
+	public class ActionBar : Java.Lang.Object
+	{
+		public bool DisplayHomeAsUp { get; private set; }
+
+		public void SetDisplayHomeAsUpEnabled(bool showHomeAsUp)
+		{
+			DisplayHomeAsUp = showHomeAsUp;
+		}
+	}
+}

@@ -1,0 +1,28 @@
+// Stand-in for Android's TextView and Button: not the real platform.
+using Android.Content;
+
+namespace Android.Widget
+{
+	public class TextView : Android.Views.View
+	{
+		public TextView(Context context)
+			: base(context)
+		{
+		}
+
+		public string Text { get; set; }
+
+		public override string ScreenText()
+		{
+			return Text;
+		}
+	}
+
+	public class Button : TextView
+	{
+		public Button(Context context)
+			: base(context)
+		{
+		}
+	}
+}
