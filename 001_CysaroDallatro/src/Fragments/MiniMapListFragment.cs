@@ -93,14 +93,15 @@ namespace Cysaro.Dallatro.Fragments
 					});
 				}
 
-				// On failure the progress bar stays visible, because only the success path hides
-				// it.
 				_layout.ProgressBar.Visibility = ViewStates.Gone;
 			}
 			catch (Exception ex)
 			{
 				if (_layout != null)
+				{
 					Toast.MakeText(Activity, "Une erreur a eu lieu lors de la récupération des sorties", ToastLength.Short).Show();
+					_layout.ProgressBar.Visibility = ViewStates.Gone;
+				}
 				Analytics.LogError(ex);
 			}
 		}
