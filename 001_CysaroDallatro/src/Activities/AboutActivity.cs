@@ -3,13 +3,10 @@ using System;
 using Android.App;
 using Android.Content;
 using Android.Content.PM;
-using Android.Media;
 using Android.Net;
 using Android.OS;
-using Android.Provider;
 using Android.Runtime;
 using Android.Support.V4.App;
-using Android.Support.V4.Widget;
 using Android.Views;
 using Android.Widget;
 
