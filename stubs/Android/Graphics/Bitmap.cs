@@ -27,7 +27,7 @@ namespace Android.Graphics
 		public int Height { get; private set; }
 
 		/// <summary>
-		/// File, URL or "created" for a bitmap made by CreateBitmap.
+		/// File, URL or "créée" for a bitmap made by CreateBitmap.
 		/// </summary>
 		public string Source { get; set; }
 
@@ -40,7 +40,7 @@ namespace Android.Graphics
 		{
 			if (width <= 0 || height <= 0)
 				throw new ArgumentException("width and height must be > 0");
-			return new Bitmap(width, height, "created");
+			return new Bitmap(width, height, "créée");
 		}
 
 		public override string ToString()

@@ -34,9 +34,9 @@ namespace Android.Graphics.Drawables
 
 		public override string ToString()
 		{
-			var text = _shape.ToString().ToLowerInvariant() + " " + _color;
+			var text = (_shape == ShapeType.Oval ? "ovale" : _shape == ShapeType.Rectangle ? "rectangle" : _shape.ToString().ToLowerInvariant()) + " " + _color;
 			if (_strokeWidth > 0)
-				text += " stroke " + _strokeWidth + " " + _strokeColor;
+				text += " contour " + _strokeWidth + " " + _strokeColor;
 			if (Alpha != 255)
 				text += " alpha " + Alpha;
 			return text;
