@@ -2025,6 +2025,9 @@ namespace Cysaro.Dallatro {
 			// aapt resource value: 0x7f0a004b
 			public const int SortieDetails_Affiches = 2131361867;
 			
+			// aapt resource value: 0x7f0a004c
+			public const int Sortie_EditionLabel = 2131361868;
+			
 			static String() {
 				global::Android.Runtime.ResourceIdManager.UpdateIdValues();
 			}
