@@ -39,7 +39,7 @@ namespace Android.App
 			return new FragmentTransaction(this);
 		}
 
-		internal void AddFragment(Fragment fragment, int id, string tag, ViewGroup container)
+		internal void AddFragment(Fragment fragment, int id, string tag, ViewGroup container, bool inflated)
 		{
 			fragment.Id = id;
 			fragment.Tag = tag;
@@ -52,7 +52,7 @@ namespace Android.App
 			fragment.View = view;
 			if (view != null)
 			{
-				if (view.Id == -1)
+				if (inflated && view.Id == -1)
 					view.Id = id;
 				if (container != null)
 					container.AddView(view);
@@ -135,13 +135,13 @@ namespace Android.App
 
 		public FragmentTransaction Add(int containerViewId, Fragment fragment)
 		{
-			_operations.Add(() => _manager.AddFragment(fragment, containerViewId, null, FindContainer(fragment, containerViewId)));
+			_operations.Add(() => _manager.AddFragment(fragment, containerViewId, null, FindContainer(fragment, containerViewId), false));
 			return this;
 		}
 
 		public FragmentTransaction Add(Fragment fragment, string tag)
 		{
-			_operations.Add(() => _manager.AddFragment(fragment, 0, tag, null));
+			_operations.Add(() => _manager.AddFragment(fragment, 0, tag, null, false));
 			return this;
 		}
 

@@ -49,7 +49,7 @@ namespace Android.Views
 			if (name == "fragment")
 			{
 				var fragment = (Fragment)Activator.CreateInstance(FindType((string)element.Attribute(ResourceFiles.Android + "name")));
-				((Activity)_context).FragmentManager.AddFragment(fragment, id, null, parent);
+				((Activity)_context).FragmentManager.AddFragment(fragment, id, null, parent, true);
 				return null;
 			}
 			var view = (View)Activator.CreateInstance(FindType(name), _context);
