@@ -21,7 +21,7 @@ namespace Cysaro.Dallatro.Services
         /// <summary>
         /// Progress carries text status messages while the loaded events are awaited.
         /// </summary>
-        Task<Sortie[]> GetLoadedSorties(IProgress<string> progress);
+        Task<Sortie[]> GetLoadedSorties(IProgress<string> progress = null);
 
         /// <summary>
         /// These overloads return nothing. This contract exposes their results only through the
