@@ -73,7 +73,7 @@ namespace Android.Gms.Location
 			if (parts.Length != 2
 				|| !double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude)
 				|| !double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude))
-				throw new FormatException("DEVICE_LOCATION must be \"lat,lon\", e.g. 45.7640,4.8357; it is \"" + setting + "\".");
+				throw new FormatException("DEVICE_LOCATION doit être « lat,lon », par exemple 45.7640,4.8357 ; sa valeur est « " + setting + " ».");
 			return new Android.Locations.Location("fused") { Latitude = latitude, Longitude = longitude };
 		}
 	}
