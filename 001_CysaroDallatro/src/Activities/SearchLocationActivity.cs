@@ -1,0 +1,10 @@
+using Android.App;
+using Cysaro.Framework;
+
+namespace Cysaro.Dallatro.Activities
+{
+	[Activity]
+	public class SearchLocationActivity : ActivityBase
+	{
+	}
+}
