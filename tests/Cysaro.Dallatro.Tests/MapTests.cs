@@ -11,7 +11,7 @@ namespace Cysaro.Dallatro.Tests
 		public void Markers_ShowTheirOutingInTheInfoWindow_AndNothingForAnUnknownMarker()
 		{
 			SortiesApiStandIn.Start();
-			var device = HomeTests.StartHome(HomeTests.NearLyon).Device;
+			var device = HomeTests.StartHome(HomeTests.NearVienne).Device;
 			device.Run("map miniMapList_MapFragment click");
 			device.Run("wait");
 
@@ -21,7 +21,7 @@ namespace Cysaro.Dallatro.Tests
 
 			Assert.DoesNotContain("fenêtre d'info", userMarker);
 			Assert.DoesNotContain("erreur :", userMarker);
-			Assert.Matches(@"\n +fenêtre d'info m1 : .+ \| Sortie club du Pilat \| 40 km \| Pélussin\n", outingMarker);
+			Assert.Matches(@"\n +fenêtre d'info m1 : .+ \| Sortie club du Pilat \| 19 km \| Pélussin\n", outingMarker);
 			Assert.Contains("analytics : event Navigation.Details {Uniq=sortie-pilat}\n", details);
 		}
 
@@ -29,7 +29,7 @@ namespace Cysaro.Dallatro.Tests
 		public void CameraMoves_AreRememberedForHome()
 		{
 			SortiesApiStandIn.Start();
-			var device = HomeTests.StartHome(HomeTests.NearLyon).Device;
+			var device = HomeTests.StartHome(HomeTests.NearVienne).Device;
 			device.Run("map miniMapList_MapFragment click");
 			device.Run("wait");
 
