@@ -82,7 +82,7 @@ namespace Android.Device
 			while (watch.Elapsed < timeout)
 			{
 				Drain();
-				if (Invoke(() => !ProgressShown()) && _queue.Count == 0)
+				if (Invoke(() => !ProgressShown()) && _queue.Count == 0 && Volatile.Read(ref JavaSide.PendingImageLoads.Count) == 0)
 					return;
 				Thread.Sleep(50);
 			}

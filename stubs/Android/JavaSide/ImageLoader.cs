@@ -15,6 +15,14 @@ using Android.Runtime;
 
 namespace JavaSide
 {
+	/// <summary>
+	/// Image loads started and not yet answered: the device waits for them.
+	/// </summary>
+	public static class PendingImageLoads
+	{
+		public static int Count;
+	}
+
 	[JavaClass("com/webimageloader/Request")]
 	internal sealed class Request
 	{
@@ -83,6 +91,7 @@ namespace JavaSide
 		public Bitmap Load(object tag, Request request, object listener, object progressListener)
 		{
 			var caller = SynchronizationContext.Current;
+			Interlocked.Increment(ref PendingImageLoads.Count);
 			Task.Run(async () =>
 			{
 				Bitmap bitmap = null;
@@ -106,6 +115,7 @@ namespace JavaSide
 					caller.Post(_ => answer(), null);
 				else
 					answer();
+				Interlocked.Decrement(ref PendingImageLoads.Count);
 			});
 			return null;
 		}
