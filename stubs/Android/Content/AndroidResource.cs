@@ -7,5 +7,10 @@ namespace Android
 		{
 			public const int Home = 16908332;
 		}
+
+		public static class Layout
+		{
+			public const int SimpleListItem1 = 17367043;
+		}
 	}
 }

@@ -55,6 +55,12 @@ namespace Android.Content
 			return this;
 		}
 
+		public Intent PutExtra(string name, double value)
+		{
+			EnsureExtras().PutDouble(name, value);
+			return this;
+		}
+
 		public ComponentName ResolveActivity(Android.Content.PM.PackageManager pm)
 		{
 			return Android.Device.AndroidDevice.Current.Resolve(this);

@@ -30,6 +30,17 @@ namespace Android.OS
 			return _values.TryGetValue(key, out value) && value is bool ? (bool)value : defaultValue;
 		}
 
+		public void PutDouble(string key, double value)
+		{
+			_values[key] = value;
+		}
+
+		public double GetDouble(string key)
+		{
+			object value;
+			return _values.TryGetValue(key, out value) && value is double ? (double)value : 0.0;
+		}
+
 		public override string ToString()
 		{
 			return "{" + string.Join(", ", _values.Select(v => v.Key + "=" + v.Value)) + "}";
