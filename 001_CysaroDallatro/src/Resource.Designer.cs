@@ -1971,6 +1971,15 @@ namespace Cysaro.Dallatro {
 			// aapt resource value: 0x7f0a0039
 			public const int SearchLocation_Hint = 2131361849;
 			
+			// aapt resource value: 0x7f0a004d
+			public const int Search_AroundMe = 2131361869;
+			
+			// aapt resource value: 0x7f0a004e
+			public const int Search_AroundMeTown = 2131361870;
+			
+			// aapt resource value: 0x7f0a004f
+			public const int Search_MapArea = 2131361871;
+			
 			// aapt resource value: 0x7f0a003a
 			public const int Circuit_Deniv = 2131361850;
 			
