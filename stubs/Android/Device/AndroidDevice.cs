@@ -136,8 +136,13 @@ namespace Android.Device
 
 		public void Post(Action action)
 		{
-			if (!_queue.IsAddingCompleted)
+			try
+			{
 				_queue.Add(action);
+			}
+			catch (InvalidOperationException)
+			{
+			}
 		}
 
 		/// <summary>
