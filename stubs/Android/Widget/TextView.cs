@@ -12,6 +12,11 @@ namespace Android.Widget
 
 		public string Text { get; set; }
 
+		public Java.Lang.ICharSequence TextFormatted
+		{
+			set { Text = value == null ? null : value.ToString(); }
+		}
+
 		public override string ScreenText()
 		{
 			return Text;
