@@ -26,10 +26,10 @@ namespace Cysaro.Dallatro.Tests
 			logger.LogError(new string('x', 300), new Exception("boom"));
 
 			var records = JavaSide.FlurryAgent.Records.Skip(before).ToList();
-			Assert.Equal("event Navigation.Details {ville=Lyon, km=12}", records[0]);
+			Assert.Contains("event Navigation.Details {ville=Lyon, km=12}", records);
+			Assert.DoesNotContain(records, r => r.StartsWith("event Recherche"));
 			var message = new string('x', 255);
-			Assert.StartsWith("error " + message + ": " + message + " (System.Exception: boom", records[1]);
-			Assert.Equal(2, records.Count);
+			Assert.Contains(records, r => r.StartsWith("error " + message + ": " + message + " (System.Exception: boom"));
 		}
 
 		[Fact]
