@@ -18,11 +18,6 @@ namespace Android.App
 
 		public Intent Intent { get; set; }
 
-		public Application Application
-		{
-			get { return AndroidDevice.Current.Application; }
-		}
-
 		public FragmentManager FragmentManager { get; private set; }
 
 		public ActionBar ActionBar { get; private set; }
@@ -39,7 +34,7 @@ namespace Android.App
 			get { return new MenuInflater(this); }
 		}
 
-		public bool IsFinishing { get; internal set; }
+		internal bool IsFinishing { get; set; }
 
 		internal View ContentView { get; private set; }
 

@@ -16,11 +16,6 @@ namespace Android.App
 		{
 		}
 
-		public override Context ApplicationContext
-		{
-			get { return this; }
-		}
-
 		public virtual void OnCreate()
 		{
 		}

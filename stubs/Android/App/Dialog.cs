@@ -16,7 +16,7 @@ namespace Android.App
 			AndroidDevice.Current.ShowDialog(this);
 		}
 
-		public void Dismiss()
+		internal void Dismiss()
 		{
 			AndroidDevice.Current.DismissDialog(this);
 		}
@@ -56,21 +56,6 @@ namespace Android.App
 			}
 
 			public DateTime Date { get; private set; }
-
-			public int Year
-			{
-				get { return Date.Year; }
-			}
-
-			public int MonthOfYear
-			{
-				get { return Date.Month - 1; }
-			}
-
-			public int DayOfMonth
-			{
-				get { return Date.Day; }
-			}
 		}
 	}
 }

@@ -17,8 +17,6 @@ namespace Android.App
 
 		public int Id { get; internal set; }
 
-		public string Tag { get; internal set; }
-
 		public virtual void OnAttach(Activity activity)
 		{
 		}

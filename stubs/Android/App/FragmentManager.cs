@@ -42,7 +42,6 @@ namespace Android.App
 		internal void AddFragment(Fragment fragment, int id, string tag, ViewGroup container, bool inflated)
 		{
 			fragment.Id = id;
-			fragment.Tag = tag;
 			fragment.Activity = _activity;
 			fragment.FragmentManager = this;
 			_fragments.Add(fragment);

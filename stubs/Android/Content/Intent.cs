@@ -86,15 +86,6 @@ namespace Android.Content
 
 	public class ComponentName : Java.Lang.Object
 	{
-		public ComponentName(string pkg, string cls)
-		{
-			PackageName = pkg;
-			ClassName = cls;
-		}
-
-		public string PackageName { get; private set; }
-
-		public string ClassName { get; private set; }
 	}
 
 	public class ActivityNotFoundException : Java.Lang.Exception

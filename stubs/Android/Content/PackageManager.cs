@@ -10,7 +10,7 @@ namespace Android.Content.PM
 			var manifest = AndroidDevice.Current.Manifest;
 			if (packageName != manifest.Package)
 				throw new NameNotFoundException();
-			return new PackageInfo { PackageName = manifest.Package, VersionName = manifest.VersionName };
+			return new PackageInfo { VersionName = manifest.VersionName };
 		}
 
 		public class NameNotFoundException : Java.Lang.Exception
@@ -20,8 +20,6 @@ namespace Android.Content.PM
 
 	public class PackageInfo : Java.Lang.Object
 	{
-		public string PackageName { get; set; }
-
 		public string VersionName { get; set; }
 	}
 }

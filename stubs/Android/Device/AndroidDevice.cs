@@ -262,10 +262,7 @@ namespace Android.Device
 
 		internal ComponentName Resolve(Intent intent)
 		{
-			if (intent.Component != null)
-				return new ComponentName(ResourceFiles.Package, intent.Component.FullName);
-			var app = ExternalApp(intent);
-			return app == null ? null : new ComponentName(app, app);
+			return intent.Component != null || ExternalApp(intent) != null ? new ComponentName() : null;
 		}
 
 		private static string ExternalApp(Intent intent)

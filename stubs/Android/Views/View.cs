@@ -80,11 +80,6 @@ namespace Android.Views
 			return (T)FindViewTraversal(id);
 		}
 
-		public View FindViewById(int id)
-		{
-			return FindViewTraversal(id);
-		}
-
 		internal virtual View FindViewTraversal(int id)
 		{
 			return Id == id ? this : null;

@@ -44,13 +44,6 @@ namespace Android.Views
 				child.Parent = null;
 		}
 
-		public virtual void RemoveAllViews()
-		{
-			foreach (var child in _children)
-				child.Parent = null;
-			_children.Clear();
-		}
-
 		internal override IEnumerable<View> Children
 		{
 			get { return _children.ToArray(); }

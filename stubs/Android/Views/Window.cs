@@ -11,7 +11,7 @@ namespace Android.Views
 
 	public class Window : Java.Lang.Object
 	{
-		public WindowManagerFlags Flags { get; private set; }
+		private WindowManagerFlags Flags { get; set; }
 
 		public void SetFlags(WindowManagerFlags flags, WindowManagerFlags mask)
 		{
