@@ -27,6 +27,7 @@ namespace Android.Device
 		private readonly List<Activity> _stack = new List<Activity>();
 		private readonly List<Dialog> _dialogs = new List<Dialog>();
 		private readonly List<string> _reports = new List<string>();
+		private int _operations;
 		private bool _layoutRequested;
 		private bool _busy;
 
@@ -228,6 +229,16 @@ namespace Android.Device
 			public override void Send(SendOrPostCallback d, object state)
 			{
 				_device.Invoke(() => d(state));
+			}
+
+			public override void OperationStarted()
+			{
+				Interlocked.Increment(ref _device._operations);
+			}
+
+			public override void OperationCompleted()
+			{
+				Interlocked.Decrement(ref _device._operations);
 			}
 
 			public override SynchronizationContext CreateCopy()

@@ -74,7 +74,8 @@ namespace Android.Device
 		}
 
 		/// <summary>
-		/// Runs the UI loop until no progress bar is visible and nothing is queued, for the given time at most.
+		/// Runs the UI loop until no progress bar is visible, nothing is queued, no image loads and no async void method
+		/// begun on the UI thread still runs, for the given time at most.
 		/// </summary>
 		public void Wait(TimeSpan timeout)
 		{
@@ -82,7 +83,8 @@ namespace Android.Device
 			while (watch.Elapsed < timeout)
 			{
 				Drain();
-				if (Invoke(() => !ProgressShown()) && _queue.Count == 0 && Volatile.Read(ref JavaSide.PendingImageLoads.Count) == 0)
+				if (Invoke(() => !ProgressShown()) && _queue.Count == 0 && Volatile.Read(ref JavaSide.PendingImageLoads.Count) == 0
+					&& Volatile.Read(ref _operations) == 0)
 					return;
 				Thread.Sleep(50);
 			}

@@ -51,16 +51,17 @@ namespace Cysaro.Dallatro.Services.Impl
 
         public async Task<Sortie[]> GetLoadedSorties(IProgress<string> progress)
         {
-            // After the first successful load this cached array is returned and the dates and
-            // bounds are not looked at again.
-            if (LatestRequestedSorties != null)
+            // A search in flight is awaited; otherwise, after the first successful load, the
+            // cached array of the latest search is returned.
+            var inFlight = _currentGetSortiesTask != null && !_currentGetSortiesTask.IsCompleted;
+            if (LatestRequestedSorties != null && !inFlight)
                 return LatestRequestedSorties;
 
             try
             {
                 // A null LatestBounds makes the load locate the user first. The range runs from
                 // today to 14 days later, as fixed when this instance was built.
-                return await GetOrAwaitSortiesAsync(LatestBounds, _defaultStart, _defaultEnd, false, progress);
+                return await (inFlight ? _currentGetSortiesTask : GetOrAwaitSortiesAsync(LatestBounds, _defaultStart, _defaultEnd, false, progress));
             }
             catch (Exception ex)
             {
@@ -75,7 +76,7 @@ namespace Cysaro.Dallatro.Services.Impl
         {
             try
             {
-                await GetOrAwaitSortiesAsync(null, dateDebut, dateFin, true, null);
+                await (_currentGetSortiesTask = GetOrAwaitSortiesAsync(null, dateDebut, dateFin, true, null));
             }
             catch (Exception)
             {
@@ -95,7 +96,7 @@ namespace Cysaro.Dallatro.Services.Impl
 
             try
             {
-                await GetOrAwaitSortiesAsync(LatestBounds, dateDebut, dateFin, true, null);
+                await (_currentGetSortiesTask = GetOrAwaitSortiesAsync(LatestBounds, dateDebut, dateFin, true, null));
             }
             catch (Exception)
             {
@@ -107,7 +108,7 @@ namespace Cysaro.Dallatro.Services.Impl
         {
             try
             {
-                await GetOrAwaitSortiesAsync(LatestBounds, dateDebut, dateFin, true, null);
+                await (_currentGetSortiesTask = GetOrAwaitSortiesAsync(LatestBounds, dateDebut, dateFin, true, null));
             }
             catch (Exception)
             {
