@@ -18,7 +18,7 @@ namespace Host
 			string line;
 			while ((line = Console.ReadLine()) != null)
 			{
-				if (line.Trim() == "quit")
+				if (line.Split('#')[0].Trim() == "quit")
 					break;
 				var screen = device.Run(line);
 				if (screen == null)

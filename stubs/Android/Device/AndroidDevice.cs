@@ -28,8 +28,8 @@ namespace Android.Device
 		private readonly List<Dialog> _dialogs = new List<Dialog>();
 		private readonly List<string> _reports = new List<string>();
 		private int _operations;
-		private bool _layoutRequested;
-		private bool _busy;
+		private volatile bool _layoutRequested;
+		private volatile bool _busy;
 
 		private AndroidDevice(Assembly app)
 		{

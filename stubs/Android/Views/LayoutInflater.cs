@@ -1,5 +1,6 @@
 // Stand-in for Android's LayoutInflater: not the real platform. Reads the app's Resources/layout/*.axml.
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using System.Xml.Linq;
 using Android.App;
@@ -12,6 +13,7 @@ namespace Android.Views
 {
 	public class LayoutInflater : Java.Lang.Object
 	{
+		private static readonly Dictionary<string, Type> _types = new Dictionary<string, Type>();
 		private readonly Context _context;
 
 		internal LayoutInflater(Context context)
@@ -85,6 +87,17 @@ namespace Android.Views
 		}
 
 		private static Type FindType(string name)
+		{
+			Type type;
+			lock (_types)
+			{
+				if (!_types.TryGetValue(name, out type))
+					_types[name] = type = LoadType(name);
+			}
+			return type;
+		}
+
+		private static Type LoadType(string name)
 		{
 			var candidates = name.Contains('.')
 				? new[] { name, name.StartsWith("com.google.") ? name.Substring("com.google.".Length) : name }
