@@ -4,7 +4,7 @@ namespace Cysaro.Dallatro
 {
 	public static class Constants
 	{
-		public static readonly string[] AdTestDevices = { "B3EEABB8EE11C2BE770B684D95219ECB" };
+		public static readonly string[] AdTestDevices = { "5D41402ABC4B2A76B9719D911017C592" };
 
 		/// <summary>
 		/// Metropolitan France with Corsica.
