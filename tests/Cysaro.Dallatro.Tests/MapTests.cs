@@ -1,5 +1,3 @@
-using Android.Gms.Maps;
-using Android.Gms.Maps.Model;
 using Xunit;
 
 namespace Cysaro.Dallatro.Tests
@@ -33,8 +31,7 @@ namespace Cysaro.Dallatro.Tests
 			device.Run("map miniMapList_MapFragment click");
 			device.Run("wait");
 
-			device.Invoke(() => device.CurrentActivity.FragmentManager.FindFragmentById<MapFragment>(Resource.Id.mapFragment_MapFragment).Map
-				.MoveCamera(CameraUpdateFactory.NewLatLngBounds(new LatLngBounds(new LatLng(45, 4), new LatLng(46, 5)), 0)));
+			device.Run("map mapFragment_MapFragment camera 45,4 46,5");
 			device.Run("menu home");
 			var screen = device.Run("wait");
 

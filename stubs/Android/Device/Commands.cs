@@ -146,7 +146,7 @@ namespace Android.Device
 
 		private void Map(string idName, string action)
 		{
-			var fragment = CurrentActivity.FragmentManager.FindFragmentById<Android.Gms.Maps.MapFragment>(ResourceFiles.ValueOf("Id", idName));
+			var fragment = CurrentActivity.FragmentManager.FindFragmentById<Fragment>(ResourceFiles.ValueOf("Id", idName)) as Android.Gms.Maps.MapFragment;
 			if (fragment == null)
 				throw new ArgumentException("pas de carte " + idName);
 			var words = action.Split(' ');
@@ -161,9 +161,24 @@ namespace Android.Device
 				case "info":
 					fragment.Map.PerformInfoWindowClick(int.Parse(words[1]));
 					break;
+				case "camera":
+					if (words.Length != 3)
+						throw new ArgumentException("camera attend deux points : LAT,LON LAT,LON");
+					fragment.Map.MoveCamera(Android.Gms.Maps.CameraUpdateFactory.NewLatLngBounds(new Android.Gms.Maps.Model.LatLngBounds(ParseLatLng(words[1]), ParseLatLng(words[2])), 0));
+					break;
 				default:
 					throw new ArgumentException("action de carte inconnue : " + action);
 			}
+		}
+
+		private static Android.Gms.Maps.Model.LatLng ParseLatLng(string pair)
+		{
+			var parts = pair.Split(',');
+			double latitude, longitude;
+			if (parts.Length != 2 || !double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude)
+				|| !double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude))
+				throw new ArgumentException("point mal formé : " + pair + " (attendu LAT,LON)");
+			return new Android.Gms.Maps.Model.LatLng(latitude, longitude);
 		}
 
 		/// <summary>
