@@ -27,8 +27,8 @@ namespace Cysaro.Dallatro.Tests
 			device.Run("tap search_LocalisationText");
 
 			Assert.Contains("searchLocation_ListView : liste vide\n", device.Run("type searchLocation_SearchView Genève"));
-			Assert.Contains("searchLocation_ListView : 0. Lyon\n", device.Run("type searchLocation_SearchView Lyon"));
-			Assert.Contains("search_LocalisationText : Lyon\n", device.Run("item searchLocation_ListView 0"));
+			Assert.Contains("searchLocation_ListView : 0. Villefranche-sur-Saône\n    1. Vienne\n", device.Run("type searchLocation_SearchView Vi"));
+			Assert.Contains("search_LocalisationText : Vienne\n", device.Run("item searchLocation_ListView 1"));
 			device.Run("tap search_DateFromText");
 			device.Run("date " + Day(2));
 			device.Run("tap search_DateToText");
@@ -39,9 +39,9 @@ namespace Cysaro.Dallatro.Tests
 			Assert.StartsWith("[HomeActivity]\n", screen);
 			var rows = Rows(screen);
 			Assert.Equal(3, rows.Length);
-			Assert.EndsWith(" | Randonnée des Monts d'Or | 12 | ème | édition | 9 km | Limonest", rows[0]);
-			Assert.EndsWith(" | Course des Traboules | 1 | ère | édition | 1 km | Lyon", rows[1]);
-			Assert.EndsWith(" | Triathlon de Vienne | 7 | ème | édition | 27 km | Vienne", rows[2]);
+			Assert.EndsWith(" | Randonnée des Monts d'Or | 12 | ème | édition | 36 km | Limonest", rows[0]);
+			Assert.EndsWith(" | Triathlon de Vienne | 7 | ème | édition | 0 km | Vienne", rows[1]);
+			Assert.EndsWith(" | Course des Traboules | 1 | ère | édition | 27 km | Lyon", rows[2]);
 		}
 
 		[Fact]

@@ -23,7 +23,7 @@ namespace Android.Locations
 		{
 			var key = Normalize(locationName);
 			IList<Address> result = _gazetteer.Value
-				.Where(a => Normalize(a.Locality) == key)
+				.Where(a => key.Length > 0 && Normalize(a.Locality).Contains(key))
 				.Where(a => a.Latitude >= lowerLeftLatitude && a.Latitude <= upperRightLatitude && a.Longitude >= lowerLeftLongitude && a.Longitude <= upperRightLongitude)
 				.Take(maxResults)
 				.ToList();
