@@ -49,6 +49,27 @@ namespace Cysaro.Dallatro.Tests
 		}
 
 		[Fact]
+		public void LeavingDuringTheFirstLoad_AndComingBack_AwaitsThatSameLoad()
+		{
+			SortiesApiStandIn.Start();
+			Environment.SetEnvironmentVariable("DEVICE_LOCATION", NearVienne);
+			try
+			{
+				var device = AndroidDevice.Start(typeof(DallatroApplication).Assembly);
+				device.Run("menu menu_about");
+				device.Run("back");
+				var screen = device.Run("wait");
+
+				Assert.Single(Regex.Matches(screen, "icône : Vous êtes ici\n"));
+				Assert.Contains(" | Contre-la-montre de Bresse | 3 | ème | édition | 80 km | Bourg-en-Bresse\n", screen);
+			}
+			finally
+			{
+				Environment.SetEnvironmentVariable("DEVICE_LOCATION", null);
+			}
+		}
+
+		[Fact]
 		public void WithoutAFix_FallsBackToTheFranceBox()
 		{
 			SortiesApiStandIn.Start();

@@ -51,7 +51,7 @@ namespace Cysaro.Dallatro.Services.Impl
 
         public async Task<Sortie[]> GetLoadedSorties(IProgress<string> progress)
         {
-            // A search in flight is awaited; otherwise, after the first successful load, the
+            // A load or search in flight is awaited; otherwise, after the first successful load, the
             // cached array of the latest search is returned.
             var inFlight = _currentGetSortiesTask != null && !_currentGetSortiesTask.IsCompleted;
             if (LatestRequestedSorties != null && !inFlight)
@@ -61,7 +61,7 @@ namespace Cysaro.Dallatro.Services.Impl
             {
                 // A null LatestBounds makes the load locate the user first. The range runs from
                 // today to 14 days later, as fixed when this instance was built.
-                return await (inFlight ? _currentGetSortiesTask : GetOrAwaitSortiesAsync(LatestBounds, _defaultStart, _defaultEnd, false, progress));
+                return await (inFlight ? _currentGetSortiesTask : _currentGetSortiesTask = GetOrAwaitSortiesAsync(LatestBounds, _defaultStart, _defaultEnd, false, progress));
             }
             catch (Exception ex)
             {
