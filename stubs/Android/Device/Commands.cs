@@ -173,12 +173,10 @@ namespace Android.Device
 
 		private static Android.Gms.Maps.Model.LatLng ParseLatLng(string pair)
 		{
-			var parts = pair.Split(',');
-			double latitude, longitude;
-			if (parts.Length != 2 || !double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude)
-				|| !double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude))
+			var point = Android.Gms.Maps.Model.LatLng.Parse(pair);
+			if (point == null)
 				throw new ArgumentException("point mal formé : " + pair + " (attendu LAT,LON)");
-			return new Android.Gms.Maps.Model.LatLng(latitude, longitude);
+			return point;
 		}
 
 		/// <summary>

@@ -2,7 +2,6 @@
 // setting DEVICE_LOCATION ("lat,lon"); without it the device has no fix and sends no update.
 using System;
 using System.Collections.Generic;
-using System.Globalization;
 using System.Threading;
 using Android.Content;
 using Android.Gms.Common;
@@ -68,13 +67,10 @@ namespace Android.Gms.Location
 			var setting = Environment.GetEnvironmentVariable("DEVICE_LOCATION");
 			if (string.IsNullOrWhiteSpace(setting))
 				return null;
-			var parts = setting.Split(',');
-			double latitude, longitude;
-			if (parts.Length != 2
-				|| !double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude)
-				|| !double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude))
+			var fix = Android.Gms.Maps.Model.LatLng.Parse(setting);
+			if (fix == null)
 				throw new FormatException("DEVICE_LOCATION doit être « lat,lon », par exemple 45.7640,4.8357 ; sa valeur est « " + setting + " ».");
-			return new Android.Locations.Location("fused") { Latitude = latitude, Longitude = longitude };
+			return new Android.Locations.Location("fused") { Latitude = fix.Latitude, Longitude = fix.Longitude };
 		}
 	}
 }

@@ -15,6 +15,20 @@ namespace Android.Gms.Maps.Model
 
 		public double Longitude { get; private set; }
 
+		/// <summary>
+		/// Reads "lat,lon" with invariant numbers; null when malformed.
+		/// </summary>
+		internal static LatLng Parse(string text)
+		{
+			var parts = text.Split(',');
+			double latitude, longitude;
+			if (parts.Length != 2
+				|| !double.TryParse(parts[0], NumberStyles.Float, CultureInfo.InvariantCulture, out latitude)
+				|| !double.TryParse(parts[1], NumberStyles.Float, CultureInfo.InvariantCulture, out longitude))
+				return null;
+			return new LatLng(latitude, longitude);
+		}
+
 		public override string ToString()
 		{
 			return Latitude.ToString("F4", CultureInfo.InvariantCulture) + "," + Longitude.ToString("F4", CultureInfo.InvariantCulture);
