@@ -42,6 +42,7 @@ namespace Cysaro.Dallatro.Tests
 			Assert.EndsWith(" | Randonnée des Monts d'Or | 12 | ème | édition | 36 km | Limonest", rows[0]);
 			Assert.EndsWith(" | Triathlon de Vienne | 7 | ème | édition | 0 km | Vienne", rows[1]);
 			Assert.EndsWith(" | Course des Traboules | 1 | ère | édition | 27 km | Lyon", rows[2]);
+			Assert.Single(screen.Split('\n'), l => l.Contains(" icône : Vous êtes ici"));
 		}
 
 		[Fact]

@@ -22,8 +22,8 @@ namespace Cysaro.Dallatro.Fragments
 		private ISortiesService _sortiesService;
 		private MiniMapListFragmentLayout _layout;
 		/// <summary>
-		/// Holds the last array shown, so LoadData can skip rebuilding when the service returns the
-		/// same instance.
+		/// Holds the last array shown in the current view, so LoadData can skip rebuilding when the
+		/// service returns the same instance.
 		/// </summary>
 		private Sortie[] _sorties;
 
@@ -41,6 +41,7 @@ namespace Cysaro.Dallatro.Fragments
 		{
 			var view = inflater.Inflate(Resource.Layout.fragment_list_map, container, false);
 			_layout = new MiniMapListFragmentLayout(this, view);
+			_sorties = null;
 			_layout.MapFragment.Map.MapClick += Map_MapClick;
 			_layout.MapFragment.Map.MarkerClick += Map_MarkerClick;
 			_layout.ListView.ItemClick += ListView_ItemClick;
@@ -87,6 +88,7 @@ namespace Cysaro.Dallatro.Fragments
 				{
 					_layout.MapFragment.ExecuteWhenReady(() =>
 					{
+						_layout.MapFragment.Map.Clear();
 						_layout.MapFragment.AddMyLocation(position);
 
 						_layout.MapFragment.Map.AnimateCamera(CameraUpdateFactory.NewLatLngBounds(bounds.ToLatLngBounds(), 0));

@@ -30,6 +30,17 @@ namespace Android.OS
 			return _values.TryGetValue(key, out value) && value is bool ? (bool)value : defaultValue;
 		}
 
+		public void PutInt(string key, int value)
+		{
+			_values[key] = value;
+		}
+
+		public int GetInt(string key)
+		{
+			object value;
+			return _values.TryGetValue(key, out value) && value is int ? (int)value : 0;
+		}
+
 		public void PutDouble(string key, double value)
 		{
 			_values[key] = value;

@@ -174,6 +174,8 @@ namespace Cysaro.Dallatro.Services.Impl
 				{
 					var errorFragment = new ErrorDialogFragment();
 					errorFragment.SetDialog(dialog);
+					errorFragment.Arguments = new Bundle();
+					errorFragment.Arguments.PutInt(ErrorDialogFragment.ArgumentErrorCode, errorCode);
 					errorFragment.Show(_activity.FragmentManager, APP_TAG);
 				}
 			}
@@ -184,6 +186,8 @@ namespace Cysaro.Dallatro.Services.Impl
 			/// </summary>
 			public class ErrorDialogFragment : DialogFragment
 			{
+				internal const string ArgumentErrorCode = "errorCode";
+
 				private Dialog mDialog;
 
 				public ErrorDialogFragment()
@@ -198,7 +202,9 @@ namespace Cysaro.Dallatro.Services.Impl
 
 				public override Dialog OnCreateDialog(Bundle savedInstanceState)
 				{
-					return mDialog;
+					// Rebuilt through the empty constructor after a configuration change, the fragment
+					// makes the dialog again from its error code.
+					return mDialog ?? GooglePlayServicesUtil.GetErrorDialog(Arguments.GetInt(ArgumentErrorCode), Activity, CONNECTION_FAILURE_RESOLUTION_REQUEST);
 				}
 			}
 

@@ -106,6 +106,7 @@ namespace Cysaro.Dallatro.Services.Impl
 
         public async void GetSortiesAsync(CoordinateRect bounds, DateTime dateDebut, DateTime dateFin)
         {
+            LatestBounds = bounds;
             try
             {
                 await (_currentGetSortiesTask = GetOrAwaitSortiesAsync(LatestBounds, dateDebut, dateFin, true, null));
