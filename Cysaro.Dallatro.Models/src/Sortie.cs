@@ -171,11 +171,6 @@ namespace Cysaro.Dallatro.Models
             }
         }
 
-        public Sortie()
-        {
-            var r = new Random();
-        }
-
         /// <summary>
         /// One instance is shared by all Sortie objects.
         /// </summary>

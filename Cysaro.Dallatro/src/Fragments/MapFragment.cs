@@ -93,12 +93,10 @@ namespace Cysaro.Dallatro.Fragments
 
 		private async void Load()
 		{
-			GoogleMap map;
-
 			// Markers and lookup entries are cleared together so a refresh never leaves ids
 			// pointing at old outings.
 			_markersSorties.Clear();
-			map = _layout.MapFragment.Map;
+			var map = _layout.MapFragment.Map;
 			map.Clear();
 
 			try

@@ -21,14 +21,6 @@ namespace Android.App
 		}
 	}
 
-	public class ActivityManager : Java.Lang.Object
-	{
-		public int MemoryClass
-		{
-			get { return 64; }
-		}
-	}
-
 	public class ActionBar : Java.Lang.Object
 	{
 		public bool DisplayHomeAsUp { get; private set; }

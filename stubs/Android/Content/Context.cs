@@ -8,8 +8,6 @@ namespace Android.Content
 {
 	public class Context : Java.Lang.Object
 	{
-		public const string ActivityService = "activity";
-
 		public virtual Context ApplicationContext
 		{
 			get { return AndroidDevice.Current.Application; }
@@ -38,13 +36,6 @@ namespace Android.Content
 		public virtual void StartActivity(Intent intent)
 		{
 			AndroidDevice.Current.StartActivity(intent, null, -1);
-		}
-
-		public virtual Java.Lang.Object GetSystemService(string name)
-		{
-			if (name == ActivityService)
-				return new Android.App.ActivityManager();
-			return null;
 		}
 
 		public virtual Java.IO.File GetExternalFilesDir(string type)

@@ -34,10 +34,10 @@ namespace Cysaro.Dallatro.Services.Impl
 			// queried, e.g. "Le Puy en Velay " becomes "Le-Puy-en-Velay".
 			location = location.TrimEnd();
 			location = location.Replace(" ", "-");
-			var gecoder = new Geocoder(_context);
+			var geocoder = new Geocoder(_context);
 			// At most 10 results, restricted to the France bounding box; the country filter below
 			// can still drop some.
-			var addresses = await gecoder
+			var addresses = await geocoder
 				.GetFromLocationNameAsync(location, 10, Constants.FranceRect.South, Constants.FranceRect.West, Constants.FranceRect.North, Constants.FranceRect.East);
 			return addresses
 				.Where(_locationFilter)
@@ -218,19 +218,19 @@ namespace Cysaro.Dallatro.Services.Impl
 		public async Task<Coordinate> GetMyCoordinatesAsync()
 		{
 			if (!IsLocationEnabled())
-				return await Task.FromResult(Constants.DefaultLocation);
+				return Constants.DefaultLocation;
 
 			// Obtention coordonnées
 			try
 			{
-				var tcs = await new LocationHandler(AndroidContext.CurrentForegroundActivity).GetLastLocationAsync();
+				var location = await new LocationHandler(AndroidContext.CurrentForegroundActivity).GetLastLocationAsync();
 				
 				// A null location means no fix, timeout, missing services or connection failure;
 				// all are reported as unavailable.
-				if (tcs == null)
+				if (location == null)
 					throw new GeoLocationUnavailiableException();
 
-				return tcs.ToCoordinate();
+				return location.ToCoordinate();
 			}
 			catch (Java.Lang.Exception e)
 			{
@@ -251,8 +251,8 @@ namespace Cysaro.Dallatro.Services.Impl
 			var coords = await GetMyCoordinatesAsync();
 
 			// Obtention depuis coordonnées
-			var gecoder = new Geocoder(_context);
-			var result = await gecoder.GetFromLocationAsync(coords.Latitude, coords.Longitude, 1);
+			var geocoder = new Geocoder(_context);
+			var result = await geocoder.GetFromLocationAsync(coords.Latitude, coords.Longitude, 1);
 			var first = result.Where(_locationFilter).FirstOrDefault();
 			// Returns null when the reverse lookup gives no French address.
 			return first != null ? first.ToCoordinateLocation() : null;

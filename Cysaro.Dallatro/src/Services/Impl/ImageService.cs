@@ -23,12 +23,7 @@ namespace Cysaro.Dallatro.Services.Impl
 			// method throws until it has run.
 			if (_initialized)
 				throw new InvalidOperationException("Déjà initialisé");
-			var am = (Android.App.ActivityManager)context.GetSystemService(Context.ActivityService);
-			// Computed but never used; the loader is given only a disk cache.
-			var memClass = am.MemoryClass * 1024 * 1024 / 8;
-			File cacheDir;
-			var sd = context.GetExternalFilesDir(null);
-			cacheDir = new File(sd, "SortiesVTTImages");
+			var cacheDir = new File(context.GetExternalFilesDir(null), "SortiesVTTImages");
 			// The disk cache under the app's external files dir holds at most 10 * 1024 * 1024 =
 			// 10 MiB.
 			_imageLoader = new ImageLoaderBuilder(context)
