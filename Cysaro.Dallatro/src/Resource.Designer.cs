@@ -51,385 +51,385 @@ namespace Cysaro.Dallatro {
 		
 		public class Attribute {
 			
-			// aottr "actionBarDivider"
+			// aapt resource value: 0x7f01000f
 			public const int actionBarDivider = 2130771983;
 			
-			// aottr "actionBarItemBackground"
+			// aapt resource value: 0x7f010010
 			public const int actionBarItemBackground = 2130771984;
 			
-			// aottr "actionBarSize"
+			// aapt resource value: 0x7f01000e
 			public const int actionBarSize = 2130771982;
 			
-			// aottr "actionBarSplitStyle"
+			// aapt resource value: 0x7f01000c
 			public const int actionBarSplitStyle = 2130771980;
 			
-			// aottr "actionBarStyle"
+			// aapt resource value: 0x7f01000b
 			public const int actionBarStyle = 2130771979;
 			
-			// aottr "actionBarTabBarStyle"
+			// aapt resource value: 0x7f010008
 			public const int actionBarTabBarStyle = 2130771976;
 			
-			// aottr "actionBarTabStyle"
+			// aapt resource value: 0x7f010007
 			public const int actionBarTabStyle = 2130771975;
 			
-			// aottr "actionBarTabTextStyle"
+			// aapt resource value: 0x7f010009
 			public const int actionBarTabTextStyle = 2130771977;
 			
-			// aottr "actionBarWidgetTheme"
+			// aapt resource value: 0x7f01000d
 			public const int actionBarWidgetTheme = 2130771981;
 			
-			// aottr "actionButtonStyle"
+			// aapt resource value: 0x7f010016
 			public const int actionButtonStyle = 2130771990;
 			
-			// aottr "actionDropDownStyle"
+			// aapt resource value: 0x7f010047
 			public const int actionDropDownStyle = 2130772039;
 			
-			// aottr "actionLayout"
+			// aapt resource value: 0x7f01004e
 			public const int actionLayout = 2130772046;
 			
-			// aottr "actionMenuTextAppearance"
+			// aapt resource value: 0x7f010011
 			public const int actionMenuTextAppearance = 2130771985;
 			
-			// aottr "actionMenuTextColor"
+			// aapt resource value: 0x7f010012
 			public const int actionMenuTextColor = 2130771986;
 			
-			// aottr "actionModeBackground"
+			// aapt resource value: 0x7f01003c
 			public const int actionModeBackground = 2130772028;
 			
-			// aottr "actionModeCloseButtonStyle"
+			// aapt resource value: 0x7f01003b
 			public const int actionModeCloseButtonStyle = 2130772027;
 			
-			// aottr "actionModeCloseDrawable"
+			// aapt resource value: 0x7f01003e
 			public const int actionModeCloseDrawable = 2130772030;
 			
-			// aottr "actionModeCopyDrawable"
+			// aapt resource value: 0x7f010040
 			public const int actionModeCopyDrawable = 2130772032;
 			
-			// aottr "actionModeCutDrawable"
+			// aapt resource value: 0x7f01003f
 			public const int actionModeCutDrawable = 2130772031;
 			
-			// aottr "actionModeFindDrawable"
+			// aapt resource value: 0x7f010044
 			public const int actionModeFindDrawable = 2130772036;
 			
-			// aottr "actionModePasteDrawable"
+			// aapt resource value: 0x7f010041
 			public const int actionModePasteDrawable = 2130772033;
 			
-			// aottr "actionModePopupWindowStyle"
+			// aapt resource value: 0x7f010046
 			public const int actionModePopupWindowStyle = 2130772038;
 			
-			// aottr "actionModeSelectAllDrawable"
+			// aapt resource value: 0x7f010042
 			public const int actionModeSelectAllDrawable = 2130772034;
 			
-			// aottr "actionModeShareDrawable"
+			// aapt resource value: 0x7f010043
 			public const int actionModeShareDrawable = 2130772035;
 			
-			// aottr "actionModeSplitBackground"
+			// aapt resource value: 0x7f01003d
 			public const int actionModeSplitBackground = 2130772029;
 			
-			// aottr "actionModeStyle"
+			// aapt resource value: 0x7f01003a
 			public const int actionModeStyle = 2130772026;
 			
-			// aottr "actionModeWebSearchDrawable"
+			// aapt resource value: 0x7f010045
 			public const int actionModeWebSearchDrawable = 2130772037;
 			
-			// aottr "actionOverflowButtonStyle"
+			// aapt resource value: 0x7f01000a
 			public const int actionOverflowButtonStyle = 2130771978;
 			
-			// aottr "actionProviderClass"
+			// aapt resource value: 0x7f010050
 			public const int actionProviderClass = 2130772048;
 			
-			// aottr "actionViewClass"
+			// aapt resource value: 0x7f01004f
 			public const int actionViewClass = 2130772047;
 			
-			// aottr "activityChooserViewStyle"
+			// aapt resource value: 0x7f01006c
 			public const int activityChooserViewStyle = 2130772076;
 			
-			// aottr "adSize"
+			// aapt resource value: 0x7f01006e
 			public const int adSize = 2130772078;
 			
-			// aottr "adSizes"
+			// aapt resource value: 0x7f01006f
 			public const int adSizes = 2130772079;
 			
-			// aottr "adUnitId"
+			// aapt resource value: 0x7f010070
 			public const int adUnitId = 2130772080;
 			
-			// aottr "background"
+			// aapt resource value: 0x7f01002f
 			public const int background = 2130772015;
 			
-			// aottr "backgroundSplit"
+			// aapt resource value: 0x7f010031
 			public const int backgroundSplit = 2130772017;
 			
-			// aottr "backgroundStacked"
+			// aapt resource value: 0x7f010030
 			public const int backgroundStacked = 2130772016;
 			
-			// aottr "buttonBarButtonStyle"
+			// aapt resource value: 0x7f010018
 			public const int buttonBarButtonStyle = 2130771992;
 			
-			// aottr "buttonBarStyle"
+			// aapt resource value: 0x7f010017
 			public const int buttonBarStyle = 2130771991;
 			
-			// aottr "cameraBearing"
+			// aapt resource value: 0x7f010072
 			public const int cameraBearing = 2130772082;
 			
-			// aottr "cameraTargetLat"
+			// aapt resource value: 0x7f010073
 			public const int cameraTargetLat = 2130772083;
 			
-			// aottr "cameraTargetLng"
+			// aapt resource value: 0x7f010074
 			public const int cameraTargetLng = 2130772084;
 			
-			// aottr "cameraTilt"
+			// aapt resource value: 0x7f010075
 			public const int cameraTilt = 2130772085;
 			
-			// aottr "cameraZoom"
+			// aapt resource value: 0x7f010076
 			public const int cameraZoom = 2130772086;
 			
-			// aottr "customNavigationLayout"
+			// aapt resource value: 0x7f010032
 			public const int customNavigationLayout = 2130772018;
 			
-			// aottr "disableChildrenWhenDisabled"
+			// aapt resource value: 0x7f010054
 			public const int disableChildrenWhenDisabled = 2130772052;
 			
-			// aottr "displayOptions"
+			// aapt resource value: 0x7f010028
 			public const int displayOptions = 2130772008;
 			
-			// aottr "divider"
+			// aapt resource value: 0x7f01002e
 			public const int divider = 2130772014;
 			
-			// aottr "dividerHorizontal"
+			// aapt resource value: 0x7f01001b
 			public const int dividerHorizontal = 2130771995;
 			
-			// aottr "dividerPadding"
+			// aapt resource value: 0x7f010056
 			public const int dividerPadding = 2130772054;
 			
-			// aottr "dividerVertical"
+			// aapt resource value: 0x7f01001a
 			public const int dividerVertical = 2130771994;
 			
-			// aottr "dropDownListViewStyle"
+			// aapt resource value: 0x7f010021
 			public const int dropDownListViewStyle = 2130772001;
 			
-			// aottr "dropdownListPreferredItemHeight"
+			// aapt resource value: 0x7f010048
 			public const int dropdownListPreferredItemHeight = 2130772040;
 			
-			// aottr "expandActivityOverflowButtonDrawable"
+			// aapt resource value: 0x7f01006b
 			public const int expandActivityOverflowButtonDrawable = 2130772075;
 			
-			// aottr "height"
+			// aapt resource value: 0x7f010026
 			public const int height = 2130772006;
 			
-			// aottr "homeAsUpIndicator"
+			// aapt resource value: 0x7f010013
 			public const int homeAsUpIndicator = 2130771987;
 			
-			// aottr "homeLayout"
+			// aapt resource value: 0x7f010033
 			public const int homeLayout = 2130772019;
 			
-			// aottr "icon"
+			// aapt resource value: 0x7f01002c
 			public const int icon = 2130772012;
 			
-			// aottr "iconifiedByDefault"
+			// aapt resource value: 0x7f01005a
 			public const int iconifiedByDefault = 2130772058;
 			
-			// aottr "indeterminateProgressStyle"
+			// aapt resource value: 0x7f010035
 			public const int indeterminateProgressStyle = 2130772021;
 			
-			// aottr "initialActivityCount"
+			// aapt resource value: 0x7f01006a
 			public const int initialActivityCount = 2130772074;
 			
-			// aottr "isLightTheme"
+			// aapt resource value: 0x7f010059
 			public const int isLightTheme = 2130772057;
 			
-			// aottr "itemPadding"
+			// aapt resource value: 0x7f010037
 			public const int itemPadding = 2130772023;
 			
-			// aottr "listChoiceBackgroundIndicator"
+			// aapt resource value: 0x7f01004c
 			public const int listChoiceBackgroundIndicator = 2130772044;
 			
-			// aottr "listPopupWindowStyle"
+			// aapt resource value: 0x7f010022
 			public const int listPopupWindowStyle = 2130772002;
 			
-			// aottr "listPreferredItemHeight"
+			// aapt resource value: 0x7f01001c
 			public const int listPreferredItemHeight = 2130771996;
 			
-			// aottr "listPreferredItemHeightLarge"
+			// aapt resource value: 0x7f01001e
 			public const int listPreferredItemHeightLarge = 2130771998;
 			
-			// aottr "listPreferredItemHeightSmall"
+			// aapt resource value: 0x7f01001d
 			public const int listPreferredItemHeightSmall = 2130771997;
 			
-			// aottr "listPreferredItemPaddingLeft"
+			// aapt resource value: 0x7f01001f
 			public const int listPreferredItemPaddingLeft = 2130771999;
 			
-			// aottr "listPreferredItemPaddingRight"
+			// aapt resource value: 0x7f010020
 			public const int listPreferredItemPaddingRight = 2130772000;
 			
-			// aottr "logo"
+			// aapt resource value: 0x7f01002d
 			public const int logo = 2130772013;
 			
-			// aottr "mapType"
+			// aapt resource value: 0x7f010071
 			public const int mapType = 2130772081;
 			
-			// aottr "navigationMode"
+			// aapt resource value: 0x7f010027
 			public const int navigationMode = 2130772007;
 			
-			// aottr "paddingEnd"
+			// aapt resource value: 0x7f010039
 			public const int paddingEnd = 2130772025;
 			
-			// aottr "paddingStart"
+			// aapt resource value: 0x7f010038
 			public const int paddingStart = 2130772024;
 			
-			// aottr "panelMenuListTheme"
+			// aapt resource value: 0x7f01004b
 			public const int panelMenuListTheme = 2130772043;
 			
-			// aottr "panelMenuListWidth"
+			// aapt resource value: 0x7f01004a
 			public const int panelMenuListWidth = 2130772042;
 			
-			// aottr "popupMenuStyle"
+			// aapt resource value: 0x7f010049
 			public const int popupMenuStyle = 2130772041;
 			
-			// aottr "popupPromptView"
+			// aapt resource value: 0x7f010053
 			public const int popupPromptView = 2130772051;
 			
-			// aottr "progressBarPadding"
+			// aapt resource value: 0x7f010036
 			public const int progressBarPadding = 2130772022;
 			
-			// aottr "progressBarStyle"
+			// aapt resource value: 0x7f010034
 			public const int progressBarStyle = 2130772020;
 			
-			// aottr "prompt"
+			// aapt resource value: 0x7f010051
 			public const int prompt = 2130772049;
 			
-			// aottr "queryHint"
+			// aapt resource value: 0x7f01005b
 			public const int queryHint = 2130772059;
 			
-			// aottr "searchDropdownBackground"
+			// aapt resource value: 0x7f01005c
 			public const int searchDropdownBackground = 2130772060;
 			
-			// aottr "searchResultListItemHeight"
+			// aapt resource value: 0x7f010065
 			public const int searchResultListItemHeight = 2130772069;
 			
-			// aottr "searchViewAutoCompleteTextView"
+			// aapt resource value: 0x7f010069
 			public const int searchViewAutoCompleteTextView = 2130772073;
 			
-			// aottr "searchViewCloseIcon"
+			// aapt resource value: 0x7f01005d
 			public const int searchViewCloseIcon = 2130772061;
 			
-			// aottr "searchViewEditQuery"
+			// aapt resource value: 0x7f010061
 			public const int searchViewEditQuery = 2130772065;
 			
-			// aottr "searchViewEditQueryBackground"
+			// aapt resource value: 0x7f010062
 			public const int searchViewEditQueryBackground = 2130772066;
 			
-			// aottr "searchViewGoIcon"
+			// aapt resource value: 0x7f01005e
 			public const int searchViewGoIcon = 2130772062;
 			
-			// aottr "searchViewSearchIcon"
+			// aapt resource value: 0x7f01005f
 			public const int searchViewSearchIcon = 2130772063;
 			
-			// aottr "searchViewTextField"
+			// aapt resource value: 0x7f010063
 			public const int searchViewTextField = 2130772067;
 			
-			// aottr "searchViewTextFieldRight"
+			// aapt resource value: 0x7f010064
 			public const int searchViewTextFieldRight = 2130772068;
 			
-			// aottr "searchViewVoiceIcon"
+			// aapt resource value: 0x7f010060
 			public const int searchViewVoiceIcon = 2130772064;
 			
-			// aottr "selectableItemBackground"
+			// aapt resource value: 0x7f010019
 			public const int selectableItemBackground = 2130771993;
 			
-			// aottr "showAsAction"
+			// aapt resource value: 0x7f01004d
 			public const int showAsAction = 2130772045;
 			
-			// aottr "showDividers"
+			// aapt resource value: 0x7f010055
 			public const int showDividers = 2130772053;
 			
-			// aottr "spinnerDropDownItemStyle"
+			// aapt resource value: 0x7f010058
 			public const int spinnerDropDownItemStyle = 2130772056;
 			
-			// aottr "spinnerMode"
+			// aapt resource value: 0x7f010052
 			public const int spinnerMode = 2130772050;
 			
-			// aottr "spinnerStyle"
+			// aapt resource value: 0x7f010057
 			public const int spinnerStyle = 2130772055;
 			
-			// aottr "subtitle"
+			// aapt resource value: 0x7f010029
 			public const int subtitle = 2130772009;
 			
-			// aottr "subtitleTextStyle"
+			// aapt resource value: 0x7f01002b
 			public const int subtitleTextStyle = 2130772011;
 			
-			// aottr "textAllCaps"
+			// aapt resource value: 0x7f01006d
 			public const int textAllCaps = 2130772077;
 			
-			// aottr "textAppearanceLargePopupMenu"
+			// aapt resource value: 0x7f010014
 			public const int textAppearanceLargePopupMenu = 2130771988;
 			
-			// aottr "textAppearanceListItem"
+			// aapt resource value: 0x7f010023
 			public const int textAppearanceListItem = 2130772003;
 			
-			// aottr "textAppearanceListItemSmall"
+			// aapt resource value: 0x7f010024
 			public const int textAppearanceListItemSmall = 2130772004;
 			
-			// aottr "textAppearanceSearchResultSubtitle"
+			// aapt resource value: 0x7f010067
 			public const int textAppearanceSearchResultSubtitle = 2130772071;
 			
-			// aottr "textAppearanceSearchResultTitle"
+			// aapt resource value: 0x7f010066
 			public const int textAppearanceSearchResultTitle = 2130772070;
 			
-			// aottr "textAppearanceSmallPopupMenu"
+			// aapt resource value: 0x7f010015
 			public const int textAppearanceSmallPopupMenu = 2130771989;
 			
-			// aottr "textColorSearchUrl"
+			// aapt resource value: 0x7f010068
 			public const int textColorSearchUrl = 2130772072;
 			
-			// aottr "title"
+			// aapt resource value: 0x7f010025
 			public const int title = 2130772005;
 			
-			// aottr "titleTextStyle"
+			// aapt resource value: 0x7f01002a
 			public const int titleTextStyle = 2130772010;
 			
-			// aottr "uiCompass"
+			// aapt resource value: 0x7f010077
 			public const int uiCompass = 2130772087;
 			
-			// aottr "uiRotateGestures"
+			// aapt resource value: 0x7f010078
 			public const int uiRotateGestures = 2130772088;
 			
-			// aottr "uiScrollGestures"
+			// aapt resource value: 0x7f010079
 			public const int uiScrollGestures = 2130772089;
 			
-			// aottr "uiTiltGestures"
+			// aapt resource value: 0x7f01007a
 			public const int uiTiltGestures = 2130772090;
 			
-			// aottr "uiZoomControls"
+			// aapt resource value: 0x7f01007b
 			public const int uiZoomControls = 2130772091;
 			
-			// aottr "uiZoomGestures"
+			// aapt resource value: 0x7f01007c
 			public const int uiZoomGestures = 2130772092;
 			
-			// aottr "useViewLifecycle"
+			// aapt resource value: 0x7f01007d
 			public const int useViewLifecycle = 2130772093;
 			
-			// aottr "windowActionBar"
+			// aapt resource value: 0x7f010000
 			public const int windowActionBar = 2130771968;
 			
-			// aottr "windowActionBarOverlay"
+			// aapt resource value: 0x7f010001
 			public const int windowActionBarOverlay = 2130771969;
 			
-			// aottr "windowFixedHeightMajor"
+			// aapt resource value: 0x7f010006
 			public const int windowFixedHeightMajor = 2130771974;
 			
-			// aottr "windowFixedHeightMinor"
+			// aapt resource value: 0x7f010004
 			public const int windowFixedHeightMinor = 2130771972;
 			
-			// aottr "windowFixedWidthMajor"
+			// aapt resource value: 0x7f010003
 			public const int windowFixedWidthMajor = 2130771971;
 			
-			// aottr "windowFixedWidthMinor"
+			// aapt resource value: 0x7f010005
 			public const int windowFixedWidthMinor = 2130771973;
 			
-			// aottr "windowSplitActionBar"
+			// aapt resource value: 0x7f010002
 			public const int windowSplitActionBar = 2130771970;
 			
-			// aottr "zOrderOnTop"
+			// aapt resource value: 0x7f01007e
 			public const int zOrderOnTop = 2130772094;
 			
 			static Attribute() {
